@@ -1,0 +1,4 @@
+public interface IMatchMode
+{
+    void CreateTeam(out bool isEnable);
+}

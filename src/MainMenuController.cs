@@ -1,0 +1,9 @@
+public class MainMenuController
+{
+    StartMenuController _startMenuController = new StartMenuController();
+
+    public StartMenuController StartMenuController
+    {
+        get { return _startMenuController; }
+    }
+}

@@ -1,0 +1,5 @@
+public enum MatchMode
+{
+    ZaoYuMatch,
+    GetFlagMatch
+}

@@ -1,0 +1,7 @@
+namespace NewbieGuide
+{
+    public enum GuideStatus
+    {
+        Guide_TankPart
+    }
+}

@@ -1,0 +1,5 @@
+public enum PVEDifficultyLevel
+{
+    None,
+    Simple
+}

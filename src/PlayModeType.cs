@@ -1,0 +1,5 @@
+public enum PlayModeType
+{
+    PVPPlayMode,
+    PVEPlayMode
+}

@@ -1,0 +1,9 @@
+public class UIController
+{
+    LobbyController _lobbyController = new LobbyController();
+
+    public LobbyController LobbyController
+    {
+        get { return _lobbyController; }
+    }
+}

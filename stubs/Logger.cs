@@ -1,0 +1,4 @@
+// Stand-in for the logging namespace.
+namespace Logger
+{
+}
