@@ -43,14 +43,14 @@ public class BuffListController : MonoBehaviour
         gameObject.SetActive(false);
     }
 
-    public void FillBuffDescription(BuffDescriptionInfo buffList)
+    public void FillBuffDescription(BuffDescriptionInfo buffDescriptionInfo)
     {
         if (!gameObject.IsActive())
         {
             gameObject.SetActive(true);
         }
         // Only appends, duplicates included.
-        ListBuffDescriptionInfo.Add(buffList);
+        ListBuffDescriptionInfo.Add(buffDescriptionInfo);
     }
 
     private void Update()
